@@ -1,0 +1,38 @@
+namespace DTO
+{
+    /// <summary>
+    /// Board lesson entry, shaped the same as the note entry but without the kind field.
+    /// </summary>
+    public class DAY_HOC_BAN_CO_DTO
+    {
+        private int stt;
+
+        public int Stt
+        {
+            get { return stt; }
+            set { stt = value; }
+        }
+        private string tuade;
+
+        public string Tuade
+        {
+            get { return tuade; }
+            set { tuade = value; }
+        }
+        private string noidung;
+
+        public string Noidung
+        {
+            get { return noidung; }
+            set { noidung = value; }
+        }
+        private string duongdan;
+
+        public string Duongdan
+        {
+            get { return duongdan; }
+            set { duongdan = value; }
+        }
+
+    }
+}
